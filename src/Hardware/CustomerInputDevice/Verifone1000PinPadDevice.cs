@@ -1,0 +1,10 @@
+namespace PrideRio.Hardware.CustomerInputDevice
+{
+    class Verifone1000PinPadDevice
+    {
+        public Verifone1000PinPadDevice()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PrideRio.Hardware
+{
+    interface IPOSDeviceResponse
+    {
+        bool Responded { get; }
+        IPOSDeviceData ResponseExtraData { get; }
+    }
+}

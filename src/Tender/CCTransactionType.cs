@@ -1,0 +1,18 @@
+namespace PrideRio.Tender
+{
+    public enum CCTransactionType
+    {
+        Unknown,
+        SalesSwiped,
+        SalesManual,
+        SaleForce,
+        Credit,
+        Refund,
+        Void,
+        Preauth,
+        PreauthComplete,
+        DebitSale,
+        DebitReturn
+    }
+
+}

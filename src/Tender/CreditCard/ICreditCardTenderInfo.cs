@@ -1,0 +1,10 @@
+using PrideRio.Tender.Common;
+
+namespace PrideRio.Tender.CreditCard
+{
+    public interface ICreditCardTenderInfo : IPaymentInfo
+    {
+        string TrackData { get; }
+        ISignatureDeviceData SignaturePadData { get; }
+    }
+}

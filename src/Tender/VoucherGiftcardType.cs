@@ -1,0 +1,10 @@
+namespace PrideRio.Tender
+{
+    public enum VoucherGiftcardType
+    {
+        Rechargeable,
+        Disposable,
+        Coupon,
+        Unknown
+    }
+}
