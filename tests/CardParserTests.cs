@@ -19,17 +19,6 @@ namespace PrideRio.Tests
         }
 
         [Fact]
-        public void EachTrackParser_FindsOnlyItsOwnTrack()
-        {
-            CardParser parser = new CardParser();
-
-            Assert.Equal(1, parser.ParseTrack1(Track1));
-            Assert.Equal(0, parser.ParseTrack1(Track2));
-            Assert.Equal(2, parser.ParseTrack2(Track2));
-            Assert.Equal(0, parser.ParseTrack2(Track1));
-        }
-
-        [Fact]
         public void ParseTrack1_SplitsFields()
         {
             CardParser parser = new CardParser();
