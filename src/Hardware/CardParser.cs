@@ -12,7 +12,8 @@ namespace PrideRio.Hardware
     {
         /// <summary>
         /// Start sentinel for track 1. The setter ignores null and any value whose trimmed length
-        /// is not 1, so the previous sentinel (default "%") stays in place.
+        /// is not 1, so the previous sentinel (default "%") stays in place. A kept value is stored
+        /// trimmed.
         /// </summary>
         public string Track1SS
         {
@@ -22,7 +23,7 @@ namespace PrideRio.Hardware
                 if (value != null)
                 {
                     if (value.Trim().Length == 1)
-                        _track1SS = value;
+                        _track1SS = value.Trim();
                 }
             }
         }
@@ -42,7 +43,7 @@ namespace PrideRio.Hardware
                 if (value != null)
                 {
                     if (value.Trim().Length == 1)
-                        _track1FS = value;
+                        _track1FS = value.Trim();
                 }
             }
         }
@@ -58,7 +59,7 @@ namespace PrideRio.Hardware
                 if (value != null)
                 {
                     if (value.Trim().Length == 1)
-                        _track1ES = value;
+                        _track1ES = value.Trim();
                 }
             }
         }
@@ -76,7 +77,7 @@ namespace PrideRio.Hardware
             {
                 if (value != null)
                     if (value.Trim().Length == 1)
-                        _track2SS = value;
+                        _track2SS = value.Trim();
             }
         }
 
@@ -91,7 +92,7 @@ namespace PrideRio.Hardware
                 if (value != null)
                 {
                     if (value.Trim().Length == 1)
-                        _track2FS = value;
+                        _track2FS = value.Trim();
                 }
             }
         }
@@ -107,7 +108,7 @@ namespace PrideRio.Hardware
                 if (value != null)
                 {
                     if (value.Trim().Length == 1)
-                        _track2ES = value;
+                        _track2ES = value.Trim();
                 }
             }
         }
