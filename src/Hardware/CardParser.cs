@@ -326,7 +326,7 @@ namespace PrideRio.Hardware
                 {
                     String[] fields = _Track2.Substring(1, _Track2.Length - 2).Split(_track2FS[0]);
                     if (fields.Length != 0 && fields[0].Length > 1)
-                        _PAN = fields[0].Substring(0);
+                        _PAN = fields[0];
                     if (fields.Length > 1)
                     {
                         if (fields[1].Length > 3)
